@@ -26,7 +26,7 @@ namespace LorbeBex.Modules.IntunewinMissing
 
         private void OpenAppFolder(object sender, RoutedEventArgs e)
         {
-            System.IO.FileInfo FI_LocationPath = new System.IO.FileInfo(Environment.ProcessPath?.ToString() ?? "");
+            System.IO.FileInfo FI_LocationPath = new System.IO.FileInfo(Environment.ProcessPath ?? "");
             // Opens Explorer on the folder that holds the running executable.
             System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(@"explorer.exe", FI_LocationPath.DirectoryName ?? "") { UseShellExecute = true });
         }
